@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace EquationBuilderTest.Model
+{
+    public   class UserTypeEnum
+    {
+        public UserTypeEnum()
+        {
+            this.User = new HashSet<User>();
+        }
+
+        public byte UserTypeId { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public byte DeleteStatus { get; set; }
+        public System.DateTime CreationDate { get; set; }
+
+        public virtual ICollection<User> User { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace EquationBuilderTest.Model
+{
+    public class ZTERNCFile
+    {
+        public int ZTERNCFileId { get; set; }
+        public long ParsedFileId { get; set; }
+        public string Name { get; set; }
+        public string Location { get; set; }
+        public string Status { get; set; }
+        public string Brand { get; set; }
+        public string Total { get; set; }
+        public string Function { get; set; }
+        public string MaintenanceTeam { get; set; }
+        public string ID { get; set; }
+        public string Subcontractor { get; set; }
+        public Nullable<int> RowIndex { get; set; }
+
+        public virtual ParsedFiles ParsedFiles { get; set; }
+    }
+}

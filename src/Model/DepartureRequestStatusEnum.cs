@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+
+namespace EquationBuilderTest.Model
+{
+    public class DepartureRequestStatusEnum
+    {
+        public DepartureRequestStatusEnum()
+        {
+            this.FailedRequest = new HashSet<FailedRequest>();
+            this.Request = new HashSet<Request>();
+        }
+    
+        public int DepartureRequestStatusId { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public byte DeleteStatus { get; set; }
+        public System.DateTime CreationDate { get; set; }
+    
+        public virtual ICollection<FailedRequest> FailedRequest { get; set; }
+        public virtual ICollection<Request> Request { get; set; }
+    }
+}

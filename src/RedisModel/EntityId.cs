@@ -1,0 +1,7 @@
+namespace EquationBuilderTest.RedisModel
+{
+    public class EntityId
+    {
+        public int entityId { get; set; }
+    }
+}

@@ -1,0 +1,70 @@
+using Newtonsoft.Json;
+using StackExchange.Redis;
+using StackExchange.Redis.Extensions.Core;
+using StackExchange.Redis.Extensions.Newtonsoft;
+using System;
+
+namespace EquationBuilderTest.RedisModel
+{
+    public class RedisModel : IDisposable
+    {
+        private StackExchangeRedisCacheClient client = null;
+        private NewtonsoftSerializer serializer;
+        private ConnectionMultiplexer connection;
+
+        public StackExchangeRedisCacheClient GetInstance()
+        {
+            try
+            {
+                if (client == null)
+                {
+                    client = new StackExchangeRedisCacheClient(connection, serializer);
+                }
+
+            }
+            catch (Exception)
+            {
+            }
+            return client;
+        }
+
+        public long Count()
+        {
+            long count = 0;
+            try
+            {
+                var mainSetName = this.GetType().GetMainSetName();
+                var setKeyName = $"{mainSetName}.Ids";
+                count = GetInstance().Database.SetLength(setKeyName);
+            }
+            catch (Exception) { }
+            return count;
+        }
+
+        public void Dispose()
+        {
+            if (client != null)
+            {
+                client.Dispose();
+                client = null;
+            }
+        }
+
+        public RedisModel()
+        {
+            serializer = new NewtonsoftSerializer();
+            var configuration = new ConfigurationOptions
+            {
+                AbortOnConnectFail = true,
+                AllowAdmin = true,
+                SyncTimeout = 1000000,
+                DefaultDatabase = 0,
+            };
+            configuration.EndPoints.Add("203.0.113.10", 6379);
+            configuration.Password = "REDIS_PASSWORD";
+            configuration.ConnectTimeout = 10000;
+
+            connection = ConnectionMultiplexer.Connect(configuration);
+        }
+    }
+}
