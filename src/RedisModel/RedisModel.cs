@@ -3,6 +3,7 @@ using StackExchange.Redis;
 using StackExchange.Redis.Extensions.Core;
 using StackExchange.Redis.Extensions.Newtonsoft;
 using System;
+using System.Configuration;
 
 namespace EquationBuilderTest.RedisModel
 {
@@ -60,8 +61,8 @@ namespace EquationBuilderTest.RedisModel
                 SyncTimeout = 1000000,
                 DefaultDatabase = 0,
             };
-            configuration.EndPoints.Add("203.0.113.10", 6379);
-            configuration.Password = "REDIS_PASSWORD";
+            configuration.EndPoints.Add(ConfigurationManager.AppSettings["RedisEndPoint"]);
+            configuration.Password = ConfigurationManager.AppSettings["RedisPassword"];
             configuration.ConnectTimeout = 10000;
 
             connection = ConnectionMultiplexer.Connect(configuration);

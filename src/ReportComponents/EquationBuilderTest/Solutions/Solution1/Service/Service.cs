@@ -136,6 +136,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                 using (BRANODOR_ReportBuilderEntities context = new BRANODOR_ReportBuilderEntities())
                 {
                     context.Database.CommandTimeout = commandTimeout;
+                    context.SP_GetCounterReportSimpleCounterValue(counterId, keyValue, entityAttributeDateTimeId, dateTimeValue, endDateTimeValue, siteIds, userIds, outputCounterValue);
                 }
                 if (outputCounterValue != null && outputCounterValue.Value != null)
                 {
@@ -165,7 +166,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                 using (BRANODOR_ReportBuilderEntities context = new BRANODOR_ReportBuilderEntities())
                 {
                     context.Database.CommandTimeout = commandTimeout;
-                    counterValue = null;
+                    counterValue = context.SP_GetCounterReportComplexCounterValue(counterId, keyValue, entityAttributeDateTimeId, dateTimeValue, endDateTimeValue, siteIds, userIds).FirstOrDefault();
                 }
                 if (String.IsNullOrEmpty(counterValue) || counterValue.ToLower() == "null")
                 {
@@ -176,7 +177,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             {
 
             }
-            return result;
+            return counterValue;
         }
 
         public CounterReportExport GetReport(int CounterReportExportId)

@@ -1,0 +1,8 @@
+using System;
+
+namespace EquationBuilderTest.Model
+{
+    public class SimpleCounterOptionEnum
+    {
+    }
+}
