@@ -40,9 +40,10 @@ namespace EquationBuilderTest.Tests
         [Fact]
         public void SiteBulkInsertStoresTheSitesAndTheirMappings()
         {
-            service.SiteBulkInsert(new List<Model.Site> {
+            Assert.True(service.SiteBulkInsert(new List<Model.Site> {
                 new Model.Site { SiteId = 1, SiteCode = "CAI001", Name = "Cairo 1", BSC_RNC = "BSC1", SiteTypeId = 2, Latitude = 30.5 },
-                new Model.Site { SiteId = 2, SiteCode = "ALX002", BSC_RNC = "BSC1", SiteTypeId = 2 } });
+                new Model.Site { SiteId = 2, SiteCode = "ALX002", BSC_RNC = "BSC1", SiteTypeId = 2 } }));
+            Assert.False(service.SiteBulkInsert(new List<Model.Site>()));
 
             Assert.Equal("CAI001", Newtonsoft.Json.Linq.JObject.Parse(redis.StringGet("urn:Site:1"))["SiteCode"]);
             Assert.Equal(new[] { "1", "2" }, Members("urn:Site.Ids"));
@@ -57,9 +58,9 @@ namespace EquationBuilderTest.Tests
         public void InterventionBulkInsertStoresTheInterventionsAndScoresTheirDates()
         {
             DateTime alarmStart = new DateTime(2026, 1, 1, 1, 10, 0);
-            service.InterventionBulkInsert(new List<Model.Intervention> {
+            Assert.True(service.InterventionBulkInsert(new List<Model.Intervention> {
                 new Model.Intervention { InterventionId = 5, InterventionStatusId = 1, SiteId = 1, AlarmStartDate = alarmStart },
-                new Model.Intervention { InterventionId = 6, InterventionStatusId = 1, SiteId = 2 } });
+                new Model.Intervention { InterventionId = 6, InterventionStatusId = 1, SiteId = 2 } }));
 
             Assert.Equal(1, (int)Newtonsoft.Json.Linq.JObject.Parse(redis.StringGet("urn:Intervention:5"))["SiteId"]);
             Assert.Equal(new[] { "5", "6" }, Members("urn:Intervention.Ids"));
@@ -73,9 +74,9 @@ namespace EquationBuilderTest.Tests
         [Fact]
         public async Task ActionBulkInsertStoresTheActionsAndTheirCodes()
         {
-            await service.ActionBulkInsert(new List<Model.Action> {
+            Assert.True(await service.ActionBulkInsert(new List<Model.Action> {
                 new Model.Action { ActionId = 3, Code = "A-3", Description = "Door alarm" },
-                new Model.Action { ActionId = 4 } });
+                new Model.Action { ActionId = 4 } }));
 
             Assert.Equal("Door alarm", (string)Newtonsoft.Json.Linq.JObject.Parse(redis.StringGet("urn:Action:3"))["Description"]);
             Assert.Equal(new[] { "3", "4" }, Members("urn:Action.Ids"));

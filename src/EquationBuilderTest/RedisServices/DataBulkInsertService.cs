@@ -89,6 +89,7 @@ namespace EquationBuilderTest.RedisServices
                         }
                     });
                     Task.WaitAll(TaskList.ToArray());
+                    returnVal = true;
                     var loggedDuration = DateTime.Now - time;
                 }
             }
@@ -173,6 +174,7 @@ namespace EquationBuilderTest.RedisServices
                         }
                     });
                     Task.WaitAll(TaskList.ToArray());
+                    returnVal = true;
                     var loggedDuration = DateTime.Now - time;
                 }
             }
@@ -257,6 +259,7 @@ namespace EquationBuilderTest.RedisServices
                         }
                     });
                     Task.WaitAll(TaskList.ToArray());
+                    returnVal = true;
                     var loggedDuration = DateTime.Now - time;
                 }
             }
