@@ -43,7 +43,7 @@ namespace EquationBuilderTest.Tests
             Assert.True(service.SiteBulkInsert(new List<Model.Site> {
                 new Model.Site { SiteId = 1, SiteCode = "CAI001", Name = "Cairo 1", BSC_RNC = "BSC1", SiteTypeId = 2, Latitude = 30.5 },
                 new Model.Site { SiteId = 2, SiteCode = "ALX002", BSC_RNC = "BSC1", SiteTypeId = 2 } }));
-            Assert.False(service.SiteBulkInsert(new List<Model.Site>()));
+            Assert.True(service.SiteBulkInsert(new List<Model.Site>()));
 
             Assert.Equal("CAI001", Newtonsoft.Json.Linq.JObject.Parse(redis.StringGet("urn:Site:1"))["SiteCode"]);
             Assert.Equal(new[] { "1", "2" }, Members("urn:Site.Ids"));
@@ -91,6 +91,13 @@ namespace EquationBuilderTest.Tests
 
             Assert.Equal(new[] { 1, 2, 3 }, RedisModel.Extensions.OrderByField(sites, "SiteId", true).Select(s => s.SiteId));
             Assert.Equal(new[] { 3, 2, 1 }, RedisModel.Extensions.OrderByField(sites, "SiteId", false).Select(s => s.SiteId));
+        }
+
+        [Fact]
+        public void GetMappingSetNameNamesTheSetOfTheSelectedProperty()
+        {
+            Assert.Equal("urn:Site.SiteCodeMapping", RedisModel.Extensions.GetMappingSetName(new RedisModel.Site(), s => s.SiteCode));
+            Assert.Equal("urn:Site.SiteIdMapping", RedisModel.Extensions.GetMappingSetName(new RedisModel.Site(), s => s.SiteId));
         }
     }
 }

@@ -70,7 +70,7 @@ namespace EquationBuilderTest.RedisModel
         public static string GetMappingSetName<T>(this T @this, Expression<Func<T, object>> propertyExpression) where T : class
         {
             var tableName = typeof(T).Name;
-            var memiberExpression = propertyExpression.Body as MemberExpression;
+            var memiberExpression = propertyExpression.Body as MemberExpression ?? (propertyExpression.Body as UnaryExpression)?.Operand as MemberExpression; // a value type property comes boxed in a Convert
             return $"urn:{tableName}.{memiberExpression.Member.Name}Mapping";
         }
 

@@ -25,6 +25,7 @@ namespace EquationBuilderTest.RedisModel
             }
             catch (Exception)
             {
+                throw;
             }
             return client;
         }
@@ -38,7 +39,7 @@ namespace EquationBuilderTest.RedisModel
                 var setKeyName = $"{mainSetName}.Ids";
                 count = GetInstance().Database.SetLength(setKeyName);
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return count;
         }
 
@@ -49,6 +50,7 @@ namespace EquationBuilderTest.RedisModel
                 client.Dispose();
                 client = null;
             }
+            connection.Dispose();
         }
 
         public RedisModel()

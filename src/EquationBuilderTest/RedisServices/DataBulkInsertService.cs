@@ -29,7 +29,7 @@ namespace EquationBuilderTest.RedisServices
                     DateTime time = DateTime.Now;
                     TaskList.Add(client.AddAllAsync<RedisModel.Site>(redisObjectList));
                     TaskList.Add(insertSiteIdsSet(redisObjectList.Select(x => x.Item2).ToList()));
-                    var indexs = redisObjectList.FirstOrDefault().Item2.GetKeySets();
+                    var indexs = redisObjectList.Select(x => x.Item2).FirstOrDefault().GetKeySets();
                     indexs.ForEach(index =>
                     {
                         string setName = index.Item1.GetMappingSetName<RedisModel.Site>();
@@ -116,7 +116,7 @@ namespace EquationBuilderTest.RedisServices
                     DateTime time = DateTime.Now;
                     TaskList.Add(client.AddAllAsync<RedisModel.Intervention>(redisObjectList));
                     TaskList.Add(insertInterventionIdsSet(redisObjectList.Select(x => x.Item2).ToList()));
-                    var indexs = redisObjectList.FirstOrDefault().Item2.GetKeySets();
+                    var indexs = redisObjectList.Select(x => x.Item2).FirstOrDefault().GetKeySets();
                     indexs.ForEach(index =>
                     {
                         string setName = index.Item1.GetMappingSetName<RedisModel.Intervention>();
@@ -201,8 +201,8 @@ namespace EquationBuilderTest.RedisServices
                     DateTime time = DateTime.Now;
                     await client.AddAllAsync<RedisModel.Action>(redisObjectList);
                     await this.insertActionIdsSet(redisObjectList.Select(x => x.Item2).ToList());
-                    var indexs = redisObjectList.FirstOrDefault().Item2.GetKeySets();
-                    indexs.ForEach(async index =>
+                    var indexs = redisObjectList.Select(x => x.Item2).FirstOrDefault().GetKeySets();
+                    indexs.ForEach(index =>
                     {
                         string setName = index.Item1.GetMappingSetName<RedisModel.Action>();
                         var groupdList = dbset
@@ -223,7 +223,7 @@ namespace EquationBuilderTest.RedisServices
                                         int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                         sortedSetEntryList.AddRange(sortedSetActionIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                     });
-                                    await client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray());
+                                    TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
                                 }
                                 break;
                             default:
@@ -241,7 +241,7 @@ namespace EquationBuilderTest.RedisServices
                                             int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                             sortedSetEntryList.AddRange(sortedSetActionIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                         });
-                                        await client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray());
+                                        TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
                                     }
                                     else
                                     {
@@ -252,7 +252,7 @@ namespace EquationBuilderTest.RedisServices
                                             string mykeyvalue = item.KeyValue.GetType().GetProperty(index.Item1).GetValue(item.KeyValue, null).ToString();
                                             toBeInsrtedList.Add(new Tuple<string, List<string>>(string.Format("{0}:{1}", setName, mykeyvalue.ToString()), sortedSetActionIds));
                                         });
-                                        await client.AddAllAsync<List<string>>(toBeInsrtedList);
+                                        TaskList.Add(client.AddAllAsync<List<string>>(toBeInsrtedList));
                                     }
                                 }
                                 break;
