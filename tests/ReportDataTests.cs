@@ -73,7 +73,7 @@ namespace EquationBuilderTest.Tests
         [Theory]
         [InlineData(6, 2, "Cairo", "", "CAI001")]
         [InlineData(3, 1, "3", "", "ALX002")]
-        [InlineData(2, 3, "01/01/2026 12:00", @"UPDATE dbo.""Intervention"" SET ""AlarmStartDate"" = '2026-01-05 01:20' WHERE ""SiteId"" = 2", "CAI001")]
+        [InlineData(2, 3, "01/01/2026 13:00", @"UPDATE dbo.""Intervention"" SET ""AlarmStartDate"" = '2026-01-05 01:20' WHERE ""SiteId"" = 2", "CAI001")]
         public void GetReportDataDropsTheRowsThatAnAttributeFilterRejects(int entityAttributeId, int dataTypeId, string filterValue, string sql, string validKey)
         {
             Database.Load(sql);
@@ -81,16 +81,23 @@ namespace EquationBuilderTest.Tests
             var reportData = Run(s => s.Column = new List<CounterReportColumnViewModel> {
                 new CounterReportColumnViewModel { OptionID = 3, EntityAttributeID = entityAttributeId, DataTypeId = dataTypeId, FilterValue = filterValue } });
 
-            Assert.Equal(new[] { validKey }, reportData.Item1.Where(s => s.IsValidRow).Select(s => s.Key));
-            Assert.Equal(2, reportData.Item1.Count);
+            Assert.Equal(new[] { validKey }, reportData.Item1.Select(s => s.Key));
+            Assert.Equal("1-1 Out Of 1", reportData.Item2.PagingDescription);
         }
 
         [Fact]
         public void GetReportDataDropsTheRowsThatACounterFilterRejects()
         {
-            var reportData = Run(s => s.Column[1].FilterValue = "2");
+            var reportData = Run(s => { s.Column[1].FilterValue = "2"; s.RowCount = 1; });
 
             Assert.Equal(new[] { "CAI001 00:00-03:00:00.000 Cairo 1|2|1.5000000000000000" }, Rows(reportData));
+            Assert.Equal(1, reportData.Item2.TotalPages);
+        }
+
+        [Fact]
+        public void GetReportDataWithoutAColumnListFails()
+        {
+            Assert.Throws<ArgumentNullException>(() => Run(s => s.Column = null));
         }
 
         [Theory]
@@ -98,6 +105,7 @@ namespace EquationBuilderTest.Tests
         [InlineData(2, 3, 6)]
         [InlineData(3, 120, 4)]
         [InlineData(5, 172800, 4)]
+        [InlineData(0, 3600, 0)]
         public void GetReportDataMakesARowPerKeyAndInterval(int dateTimeOptionId, int seconds, int rows)
         {
             var reportData = Run(s =>
@@ -110,16 +118,16 @@ namespace EquationBuilderTest.Tests
         }
 
         [Fact]
-        public void GetReportDataKeepsTheIntervalsEndingOnTheDateFilter()
+        public void GetReportDataKeepsTheIntervalsStartingOnTheDateFilter()
         {
             var reportData = Run(s =>
             {
                 s.CounterReportDateTimeOptionId = 4;
                 s.DateFrom = new DateTime(2025, 12, 31, 22, 0, 0);
-                s.DateFilterValue = "01/01/2026 12:00";
+                s.DateFilterValue = "01/01/2026 13:00";
             });
 
-            Assert.Equal(new[] { "23:00", "00:00", "01:00", "02:00" }, reportData.Item1.Select(s => s.ReportDateTime.ToString("HH:mm")).Distinct());
+            Assert.Equal(new[] { "00:00", "01:00", "02:00" }, reportData.Item1.Select(s => s.ReportDateTime.ToString("HH:mm")).Distinct());
         }
 
         [Fact]
@@ -137,16 +145,18 @@ namespace EquationBuilderTest.Tests
         }
 
         [Theory]
-        [InlineData(3, 3, "1,2,3,4,5,6,7,8,9,10", 0, 11)]
-        [InlineData(11, 11, "11,12", 10, 0)]
-        [InlineData(13, 1, "1,2,3,4,5,6,7,8,9,10", 0, 11)]
-        public void GetReportDataGroupsThePageLinks(int pageNo, int currentPage, string pagingList, int previousPage, int nextPage)
+        [InlineData(3, 10, 3, "1,2,3,4,5,6,7,8,9,10", 0, 11)]
+        [InlineData(11, 10, 11, "11,12", 10, 0)]
+        [InlineData(13, 10, 1, "1,2,3,4,5,6,7,8,9,10", 0, 11)]
+        [InlineData(7, 5, 7, "6,7,8,9,10", 5, 11)]
+        public void GetReportDataGroupsThePageLinks(int pageNo, int pagingGroupCount, int currentPage, string pagingList, int previousPage, int nextPage)
         {
             var reportData = Run(s =>
             {
                 s.CounterReportDateTimeOptionId = 4;
                 s.DateTo = s.DateFrom.Value.AddHours(6);
                 s.RowCount = 1;
+                s.PaggingGroupCount = pagingGroupCount;
                 s.PageNo = pageNo;
             });
 

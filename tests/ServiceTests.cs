@@ -107,12 +107,13 @@ namespace EquationBuilderTest.Tests
             Assert.Equal("1.5000000000000000", service.CounterValue(3, "CAI001", 0, from, to, SiteIds, UserIds, 30));
             Assert.Equal("3.0000000000000000", service.CounterValue(4, "CAI001", 0, from, to, SiteIds, UserIds, 30));
             Assert.Equal("0", service.CounterValue(1, "GIZ003", 0, from, to, SiteIds, UserIds, 30));
+            Assert.Equal("0", service.CounterValue(2, "GIZ003", 0, from, to, SiteIds, UserIds, 30));
         }
 
         [Fact]
-        public void CounterValueOfAnUnknownCounterIsEmpty()
+        public void CounterValueOfAnUnknownCounterIsADash()
         {
-            Assert.Equal("", service.CounterValue(99, "CAI001", 0, null, null, SiteIds, UserIds, 30));
+            Assert.Equal("-", service.CounterValue(99, "CAI001", 0, null, null, SiteIds, UserIds, 30));
         }
     }
 }

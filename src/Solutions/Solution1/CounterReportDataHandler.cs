@@ -38,7 +38,9 @@ namespace EquationBuilderTest.Solutions.Solution1
                 int currentPageRowsCount = 0, pageNumber = 0;
 
                 reportData = GetReportKeys(siteIds, userIds, out currentPageRowsCount, CommandTimeout);
-                reportData = MakePaging(reportData, out pageNumber);
+                bool filtered = ReportMainInfoViewModel.Column.Any(s => s.FilterValue != null);//filters need every row's values before paging
+                if (!filtered)
+                    reportData = MakePaging(reportData, out pageNumber);
 
 
 
@@ -53,13 +55,20 @@ namespace EquationBuilderTest.Solutions.Solution1
                 }
                 Task.WaitAll(taskList.ToArray());
 
+                if (filtered)
+                {
+                    reportData = reportData.Where(s => s.IsValidRow).ToList();
+                    currentPageRowsCount = reportData.Count;
+                    reportData = MakePaging(reportData, out pageNumber);
+                }
+
                 if (ReportMainInfoViewModel.AllowPaging)
                     pagingModel = CreatePagingModel(currentPageRowsCount, pageNumber, reportData.Count());
 
 
             }catch(Exception ex)
             {
-                
+                throw;
             }
          
             var resultPair = new Tuple<List<CounterReportDataViewModel>, CounterReportPagingViewModel>(reportData, pagingModel);
@@ -76,7 +85,7 @@ namespace EquationBuilderTest.Solutions.Solution1
             {
                 CultureInfo enUS = new CultureInfo("en-US");
                 DateTime filterDateOnly = new DateTime();
-                DateTime.TryParseExact(ReportMainInfoViewModel.DateFilterValue, "MM/dd/yyyy hh:mm", enUS, DateTimeStyles.None, out filterDateOnly);
+                DateTime.TryParseExact(ReportMainInfoViewModel.DateFilterValue, "MM/dd/yyyy HH:mm", enUS, DateTimeStyles.None, out filterDateOnly);
                 List<CounterReportColumnViewModel> columnList = ReportMainInfoViewModel.Column;
                 DateTime dateFrom = ReportMainInfoViewModel.DateFrom.GetValueOrDefault(DateTime.Now);
                 DateTime dateTo = ReportMainInfoViewModel.DateTo.GetValueOrDefault(DateTime.Now);
@@ -153,6 +162,10 @@ namespace EquationBuilderTest.Solutions.Solution1
                         {
                             dateFrom = dateFrom.AddDays(1);
                         }
+                        else
+                        {
+                            break;//an unknown option has no intervals
+                        }
 
                         DateTime toTime = dateFrom.AddMilliseconds(-3);
                         foreach (string key in keyValues)
@@ -181,7 +194,7 @@ namespace EquationBuilderTest.Solutions.Solution1
                             {
                                 if (filterDateOnly != default(DateTime))
                                 {
-                                    if (dateFrom.Date == filterDateOnly)//accept only values with matching date
+                                    if (fromTime.Date == filterDateOnly.Date)//accept only values with matching date
                                         add = true;
                                     else
                                         add = false;
@@ -201,7 +214,7 @@ namespace EquationBuilderTest.Solutions.Solution1
                 totalRecordCount = keyList.Count();
             }catch(Exception ex)
             {
-
+                throw;
             }
 
             return keyList;
@@ -234,7 +247,7 @@ namespace EquationBuilderTest.Solutions.Solution1
             }
             catch(Exception ex)
             {
-
+                throw;
             }
             return reportData;
         }
@@ -288,7 +301,7 @@ namespace EquationBuilderTest.Solutions.Solution1
                                                 dateValue = new DateTime();
                                                 dateFilterValue = new DateTime();
                                                 DateTime.TryParse(attrValue, out dateValue);
-                                                DateTime.TryParseExact(filterValueString, "MM/dd/yyyy hh:mm", enUS, DateTimeStyles.None, out dateFilterValue);
+                                                DateTime.TryParseExact(filterValueString, "MM/dd/yyyy HH:mm", enUS, DateTimeStyles.None, out dateFilterValue);
                                                 if (dateValue.Date != dateFilterValue.Date)
                                                 {
                                                     reportDataList[I].IsValidRow = false;
@@ -346,7 +359,7 @@ namespace EquationBuilderTest.Solutions.Solution1
                 }
             }catch(Exception ex)
             {
-                
+                throw;
             }
             finally
             {
@@ -377,7 +390,7 @@ namespace EquationBuilderTest.Solutions.Solution1
                     pagingCircle = pagingCircle - 1;
                 }
 
-                string pagingNO = string.Empty;
+                string pagingNO = (pagingCircle * pagingGroup).ToString();
                 for (int j = 1; j <= pagingGroup; j++)
                 {
                     if (pagingGroup == j)
@@ -386,7 +399,7 @@ namespace EquationBuilderTest.Solutions.Solution1
                     }
                     else
                     {
-                        pagingNO = pagingCircle > 0 ? pagingCircle.ToString() + j.ToString() : j.ToString();
+                        pagingNO = pagingCircle > 0 ? (pagingCircle * pagingGroup + j).ToString() : j.ToString();
                     }
                     if (int.Parse(pagingNO) <= PagingLinkNO)
                     {

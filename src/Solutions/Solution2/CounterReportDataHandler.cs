@@ -30,7 +30,9 @@ namespace EquationBuilderTest.Solutions.Solution2
                 int totalRecordCount = 0;
                 int pageNumber = 0;
                 reportData = GetReportKeys(siteIds, userIds, out totalRecordCount, CommandTimeout);
-                reportData = MakePaging(reportData, out pageNumber);
+                bool filtered = ReportMainInfoViewModel.Column.Any(s => s.FilterValue != null); // filters need every row's values before paging
+                if (!filtered)
+                    reportData = MakePaging(reportData, out pageNumber);
 
 
 
@@ -43,13 +45,20 @@ namespace EquationBuilderTest.Solutions.Solution2
                     ComplateData(startIndex, ReportMainInfoViewModel, siteIds, userIds, ref reportData, CommandTimeout);
                 }
 
+                if (filtered)
+                {
+                    reportData = reportData.Where(s => s.IsValidRow).ToList();
+                    totalRecordCount = reportData.Count;
+                    reportData = MakePaging(reportData, out pageNumber);
+                }
+
                 if (ReportMainInfoViewModel.AllowPaging)
                 {
                     info = CreatePagingModel(totalRecordCount, pageNumber, reportData.Count());
                 }
             }
             catch (Exception ex)
-            { }
+            { throw; }
             return new Tuple<List<CounterReportDataViewModel>, CounterReportPagingViewModel>(reportData, info);
         }
         #region GetReportKeys
@@ -62,7 +71,7 @@ namespace EquationBuilderTest.Solutions.Solution2
 
                 CultureInfo cultureInfo = new CultureInfo("en-US", true);
                 DateTime dateValue;
-                DateTime.TryParseExact(ReportMainInfoViewModel.DateFilterValue, "MM/dd/yyyy hh:mm", cultureInfo, DateTimeStyles.None, out dateValue);
+                DateTime.TryParseExact(ReportMainInfoViewModel.DateFilterValue, "MM/dd/yyyy HH:mm", cultureInfo, DateTimeStyles.None, out dateValue);
 
                 List<CounterReportColumnViewModel> columns = ReportMainInfoViewModel.Column;
                 DateTime dateFrom = ReportMainInfoViewModel.DateFrom ?? DateTime.Now;
@@ -150,6 +159,10 @@ namespace EquationBuilderTest.Solutions.Solution2
                         {
                             dateFrom = dateFrom.AddDays(1);
                         }
+                        else
+                        {
+                            break; // an unknown option has no intervals
+                        }
                         DateTime endDateTime = dateFrom.AddMilliseconds(-3);
                         foreach (string key in keyAttributeValue)
                         {
@@ -176,7 +189,7 @@ namespace EquationBuilderTest.Solutions.Solution2
                             {
                                 if (dateValue != DateTime.MinValue)
                                 {
-                                    if (dateFrom.Date == dateValue) isValidRow = true;
+                                    if (startDateTime.Date == dateValue.Date) isValidRow = true;
                                     else isValidRow = false;
                                 }
                                 else
@@ -194,7 +207,7 @@ namespace EquationBuilderTest.Solutions.Solution2
                 totalRecordCount = reportData.Count();
             }
             catch (Exception ex)
-            { }
+            { throw; }
             return reportData;
         }
         #endregion
@@ -221,7 +234,7 @@ namespace EquationBuilderTest.Solutions.Solution2
 
             }
             catch (Exception ex)
-            { }
+            { throw; }
             return reportData;
         }
         #endregion
@@ -319,7 +332,7 @@ namespace EquationBuilderTest.Solutions.Solution2
                                                 dtFilter = DateTime.MinValue;
                                                 dtTempValue = DateTime.MinValue;
                                                 DateTime.TryParse(attributeValue, out dtTempValue);
-                                                DateTime.TryParseExact(filterValue, "MM/dd/yyyy hh:mm", cultureInfo, DateTimeStyles.None, out dtFilter);
+                                                DateTime.TryParseExact(filterValue, "MM/dd/yyyy HH:mm", cultureInfo, DateTimeStyles.None, out dtFilter);
                                                 if (dtTempValue.Date != dtFilter.Date)
                                                 {
                                                     reportDataList[currentCount].IsValidRow = false;
@@ -371,6 +384,7 @@ namespace EquationBuilderTest.Solutions.Solution2
             }
             catch (Exception ex)
             {
+                throw;
             }
             finally
             {
@@ -401,7 +415,7 @@ namespace EquationBuilderTest.Solutions.Solution2
                 {
                     calcPage--;
                 }
-                string itemText = string.Empty;
+                string itemText = (calcPage * pagingGroupCount).ToString();
                 for (int itemsPerPage = 1; itemsPerPage <= pagingGroupCount; itemsPerPage++)
                 {
                     if (pagingGroupCount == itemsPerPage)
@@ -410,7 +424,7 @@ namespace EquationBuilderTest.Solutions.Solution2
                     }
                     else
                     {
-                        itemText = calcPage > 0 ? calcPage.ToString() + itemsPerPage.ToString() : itemsPerPage.ToString();
+                        itemText = calcPage > 0 ? (calcPage * pagingGroupCount + itemsPerPage).ToString() : itemsPerPage.ToString();
                     }
                     if (int.Parse(itemText) <= totalPages)
                     {

@@ -20,6 +20,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             }
             catch (Exception e)
             {
+                throw;
             }
             return returnValue;
         }
@@ -35,6 +36,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             }
             catch (Exception e)
             {
+                throw;
             }
             return userIdList;
         }
@@ -52,6 +54,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             }
             catch (Exception e)
             {
+                throw;
             }
             return returnValue;
         }
@@ -68,7 +71,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             }
             catch(Exception e)
             {
-
+                throw;
             }
             return returnValue;
         }
@@ -118,8 +121,8 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                 }
             }
             catch (Exception e)
-            { 
-                
+            {
+                returnValue = "-";
             }
             return returnValue;
         }
@@ -140,7 +143,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                 }
                 if (outputCounterValue != null && outputCounterValue.Value != null)
                 {
-                    result = (string)outputCounterValue.Value;
+                    result = outputCounterValue.Value as string; // a database null comes as DBNull
                 }
                 if (String.IsNullOrEmpty(result) || result.ToLower() == "null")
                 {
@@ -149,7 +152,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             }
             catch (Exception e)
             {
-                
+                throw;
             }
             return result;
         }
@@ -175,7 +178,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             }
             catch (Exception e)
             {
-
+                throw;
             }
             return counterValue;
         }
@@ -253,7 +256,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
             }
             catch (Exception e)
             {
-
+                throw;
             }
             var returnValue = columnList.OrderBy(s => s.ReportOrder).ToList();//sorting
             return returnValue;
