@@ -21,6 +21,6 @@ if ! su postgres -c "$pgbin/pg_ctl -D $data status" >/dev/null 2>&1; then
 fi
 psql="psql -h 127.0.0.1 -p 5433 -U postgres -v ON_ERROR_STOP=1 -q"
 $psql -c 'DROP DATABASE IF EXISTS "BRANODOR_ReportBuilder"' -c 'CREATE DATABASE "BRANODOR_ReportBuilder"'
-$psql -d BRANODOR_ReportBuilder -f "$top/src/Source/EquationBuilderTest/Model/BRANODOR_ReportBuilder.sql"
+$psql -d BRANODOR_ReportBuilder -f "$top/src/Model/BRANODOR_ReportBuilder.sql"
 
 redis-cli -h 127.0.0.1 -p 6379 ping >/dev/null 2>&1 || redis-server --bind 127.0.0.1 --port 6379 --daemonize yes --save '' >/dev/null
