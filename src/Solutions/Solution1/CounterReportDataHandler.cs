@@ -48,9 +48,7 @@ namespace EquationBuilderTest.Solutions.Solution1
 
                 for (var i = 0; i <= reportData.Count; i = i + LoopCount)
                 {
-                    var cnt = 0;
-                    cnt = i;
-                    ComplateData(cnt, ReportMainInfoViewModel, siteIds, userIds, ref reportData, CommandTimeout);
+                    ComplateData(i, ReportMainInfoViewModel, siteIds, userIds, ref reportData, CommandTimeout);
 
                 }
                 Task.WaitAll(taskList.ToArray());
@@ -94,14 +92,14 @@ namespace EquationBuilderTest.Solutions.Solution1
                 string simpleCountersCsvIDs = string.Empty;
                 string complexCountersCsvIDs = string.Empty;
                 bool add = false;
-                attributesCsvIDs = string.Join(",", columnList.Where(s => s.OptionID == (int)EquationBuilderEnum.CounterReportOption.SimpleCounter).Select(s => s.CounterEntityID.ToString()).ToArray());
+                simpleCountersCsvIDs = string.Join(",", columnList.Where(s => s.OptionID == (int)EquationBuilderEnum.CounterReportOption.SimpleCounter).Select(s => s.CounterEntityID.ToString()).ToArray());
 
-                simpleCountersCsvIDs = string.Join(",", columnList.Where(s => s.OptionID == (int)EquationBuilderEnum.CounterReportOption.ComplexCounter).Select(s => s.CounterEntityID.ToString()).ToArray());
+                complexCountersCsvIDs = string.Join(",", columnList.Where(s => s.OptionID == (int)EquationBuilderEnum.CounterReportOption.ComplexCounter).Select(s => s.CounterEntityID.ToString()).ToArray());
 
-                complexCountersCsvIDs = string.Join(",", columnList.Where(s => s.OptionID == (int)EquationBuilderEnum.CounterReportOption.Attribute).Select(s => s.EntityAttributeID.ToString()).ToArray());
+                attributesCsvIDs = string.Join(",", columnList.Where(s => s.OptionID == (int)EquationBuilderEnum.CounterReportOption.Attribute).Select(s => s.EntityAttributeID.ToString()).ToArray());
 
                 List<string> keyValues = new List<string>();
-                keyValues = _service.GetAllKeyValuesFromCounterReport(ReportMainInfoViewModel.KeyAttributeId, attributesCsvIDs, simpleCountersCsvIDs, complexCountersCsvIDs, siteIds, userIds,commandTimeout);
+                keyValues = _service.GetAllKeyValuesFromCounterReport(ReportMainInfoViewModel.KeyAttributeId, simpleCountersCsvIDs, complexCountersCsvIDs, attributesCsvIDs, siteIds, userIds,commandTimeout);
 
                 if (ReportMainInfoViewModel.CounterReportDateTimeOptionId == (int)EquationBuilderEnum.CounterReportDateTimeOption.NoDateTime)
                 {
@@ -231,7 +229,7 @@ namespace EquationBuilderTest.Solutions.Solution1
                 {
                     int pageCount = totalRecord / ReportMainInfoViewModel.RowCount;
 
-                    if (pageCount < ((float)totalRecord / (float)ReportMainInfoViewModel.RowCount))
+                    if (pageCount < ((float)totalRecord / ReportMainInfoViewModel.RowCount))
                     {
                         pageCount = pageCount + 1;
                     }
@@ -288,8 +286,8 @@ namespace EquationBuilderTest.Solutions.Solution1
                                             {
                                                 filterValue = 0;
                                                 value = 0;
-                                                int.TryParse(attrValue, out filterValue);
-                                                int.TryParse(filterValueString, out value);
+                                                int.TryParse(attrValue, out value);
+                                                int.TryParse(filterValueString, out filterValue);
                                                 if (filterValue != value)
                                                 {
                                                     reportDataList[I].IsValidRow = false;
@@ -335,8 +333,8 @@ namespace EquationBuilderTest.Solutions.Solution1
                                         {
                                             filterValue = 0;
                                             value = 0;
-                                            int.TryParse(counterValue, out filterValue);
-                                            int.TryParse(filterValueString, out value);
+                                            int.TryParse(counterValue, out value);
+                                            int.TryParse(filterValueString, out filterValue);
                                             if (filterValue != value)
                                             {
                                                 reportDataList[I].IsValidRow = false;
@@ -379,13 +377,13 @@ namespace EquationBuilderTest.Solutions.Solution1
                 int rowCount = ReportMainInfoViewModel.RowCount;
                 int PagingLinkNO = totalRecord / rowCount;
 
-                if (((float)totalRecord / (float)rowCount) > PagingLinkNO)
+                if (((float)totalRecord / rowCount) > PagingLinkNO)
                 {
                     PagingLinkNO = PagingLinkNO + 1;
                 }
 
                 int pagingCircle = CurrentPage / pagingGroup;
-                if (CurrentPage / pagingGroup == ((float)CurrentPage / (float)pagingGroup))
+                if (CurrentPage / pagingGroup == ((float)CurrentPage / pagingGroup))
                 {
                     pagingCircle = pagingCircle - 1;
                 }
@@ -481,28 +479,28 @@ namespace EquationBuilderTest.Solutions.Solution1
     {
 
         public enum AttributeType
-        {                                          // underlying type int
+        {
             Attribute = 1,
             PredefinedCounter = 2,
 
         }
 
         public enum ChartType
-        {                                          // underlying type int
+        {
             PieChart = 1,
             BarChart = 2
 
         }
 
         public enum ComplexCounterOption
-        {                                          // underlying type int
+        {
             SimpleCounter = 1,
             Operation = 2
 
         }
 
         public enum CounterAggregationFunction
-        {                                          // underlying type int
+        {
             Count = 1,
             Sum = 2,
             Average = 3,
@@ -512,7 +510,7 @@ namespace EquationBuilderTest.Solutions.Solution1
         }
 
         public enum CounterReportDateTimeOption
-        {                                          // underlying type int
+        {
             NoDateTime = 1,
             DateTimePerSecond = 2,
             DateTimePerMinute = 3,
@@ -522,7 +520,7 @@ namespace EquationBuilderTest.Solutions.Solution1
         }
 
         public enum CounterReportExportStatus
-        {                                          // underlying type int
+        {
             New = 1,
             InProgress = 2,
             Exported = 3
@@ -530,20 +528,20 @@ namespace EquationBuilderTest.Solutions.Solution1
         }
 
         public enum CounterReportFileFormat
-        {                                          // underlying type int
+        {
             Excel = 1,
             PDF = 2,
             CSV = 3
 
         }
         public enum CounterReportOption
-        {                                          // underlying type int
+        {
             SimpleCounter = 1,
             ComplexCounter = 2,
             Attribute = 3
         }
         public enum CounterReportScheduleOption
-        {                                          // underlying type int
+        {
             ExportNow = 1,
             Hourly = 2,
             Daily = 3,
@@ -553,14 +551,14 @@ namespace EquationBuilderTest.Solutions.Solution1
         }
 
         public enum CounterType
-        {                                          // underlying type int
+        {
             Simple = 1,
             Complex = 2
 
         }
 
         public enum DataType
-        {                                          // underlying type int
+        {
             Integer = 1,
             String = 2,
             DateTime = 3,
@@ -569,7 +567,7 @@ namespace EquationBuilderTest.Solutions.Solution1
         }
 
         public enum SimpleCounterOption
-        {                                          // underlying type int
+        {
             Attribute = 1,
             PredefinedCounter = 2,
             Number = 3,

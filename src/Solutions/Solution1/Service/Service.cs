@@ -111,7 +111,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                 {
                     counter = context.Counter.Where(s => s.CounterId == counterId).FirstOrDefault();
                 }
-                if (counter.CounterTypeId == 1)
+                if (counter.CounterTypeId == (int)EquationBuilderEnum.CounterType.Simple)
                 {
                     returnValue = GetSimpleCounterValue(counterId, keyValue, entityAttributeDateTimeId, dateTimeValue, endDateTimeValue, siteIds, userIds, commandTimeout);
                 }
@@ -208,7 +208,7 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                             var viewModel = new CounterReportColumnViewModel()
                             {
                                 CounterReportCounterId = item.CounterReportExportCounterId,
-                                DataTypeId = 1,
+                                DataTypeId = (int)EquationBuilderEnum.DataType.Integer,
                                 CounterEntityID = item.CounterId,
                                 ReportOrder = item.ReportOrder,
                                 CounterEntityName = item.Counter.Name
@@ -217,8 +217,8 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                             {
                                 viewModel.FilterValue = item.CounterReportExportCounterFilteration.FirstOrDefault().FilterationValue;
                             }
-                            viewModel.OptionID = item.Counter.CounterTypeId == 1 ? 1 : 2;
-                            viewModel.TypeName = item.Counter.CounterTypeId == 1 ? Enum.GetName(typeof(EquationBuilderEnum.CounterReportOption), 1) : Enum.GetName(typeof(EquationBuilderEnum.CounterReportOption), 2);
+                            viewModel.OptionID = item.Counter.CounterTypeId == (int)EquationBuilderEnum.CounterType.Simple ? (int)EquationBuilderEnum.CounterReportOption.SimpleCounter : (int)EquationBuilderEnum.CounterReportOption.ComplexCounter;
+                            viewModel.TypeName = item.Counter.CounterTypeId == (int)EquationBuilderEnum.CounterType.Simple ? EquationBuilderEnum.CounterReportOption.SimpleCounter.ToString() : EquationBuilderEnum.CounterReportOption.ComplexCounter.ToString();
                             columnList.Add(viewModel);
                         }
                     }
@@ -247,8 +247,8 @@ namespace EquationBuilderTest.Solutions.Solution1.Service
                             {
                                 viewModel.FilterValue = item.CounterReportExportAttributeFilteration.FirstOrDefault().FilterationValue;
                             }
-                            viewModel.OptionID = 3;
-                            viewModel.TypeName = Enum.GetName(typeof(EquationBuilderEnum.CounterReportOption), 3);
+                            viewModel.OptionID = (int)EquationBuilderEnum.CounterReportOption.Attribute;
+                            viewModel.TypeName = EquationBuilderEnum.CounterReportOption.Attribute.ToString();
                             columnList.Add(viewModel);
                         }
                     }
