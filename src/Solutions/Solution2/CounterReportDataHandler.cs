@@ -36,13 +36,9 @@ namespace EquationBuilderTest.Solutions.Solution2
 
 
 
-                List<Task> tasks = new List<Task>();
                 for (int i = 0; i <= reportData.Count; i += LoopCount)
                 {
-                    int startIndex = 0;
-                    startIndex = i;
-
-                    ComplateData(startIndex, ReportMainInfoViewModel, siteIds, userIds, ref reportData, CommandTimeout);
+                    ComplateData(i, ReportMainInfoViewModel, siteIds, userIds, ref reportData, CommandTimeout);
                 }
 
                 if (filtered)
@@ -217,7 +213,7 @@ namespace EquationBuilderTest.Solutions.Solution2
             pageNumber = 0;
             try
             {
-                int totalRecord = (int)reportData.Count();
+                int totalRecord = reportData.Count();
                 if (ReportMainInfoViewModel.AllowPaging)
                 {
                     int pagingCount = totalRecord / ReportMainInfoViewModel.RowCount;
@@ -405,12 +401,12 @@ namespace EquationBuilderTest.Solutions.Solution2
             {
                 int pagingGroupCount = ReportMainInfoViewModel.PaggingGroupCount;
                 int recordCountPerPage = ReportMainInfoViewModel.RowCount;
-                int totalPages = (int)totalRecord / recordCountPerPage;
+                int totalPages = totalRecord / recordCountPerPage;
                 if (((float)totalRecord / recordCountPerPage) > totalPages)
                 {
                     totalPages++;
                 }
-                int calcPage = (int)CurrentPage / pagingGroupCount;
+                int calcPage = CurrentPage / pagingGroupCount;
                 if ((CurrentPage / pagingGroupCount) == ((float)CurrentPage / pagingGroupCount))
                 {
                     calcPage--;
