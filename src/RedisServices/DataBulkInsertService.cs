@@ -26,7 +26,6 @@ namespace EquationBuilderTest.RedisServices
                     string mainDataSetname = dbset.FirstOrDefault().GetMainSetName();
                     var mapper = config.CreateMapper();
                     redisObjectList.AddRange(dbset.Select(dbObjectItem => new Tuple<string, RedisModel.Site>($"{mainDataSetname}:{dbObjectItem.SiteId}", mapper.Map<Model.Site, RedisModel.Site>(dbObjectItem))));
-                    DateTime time = DateTime.Now;
                     TaskList.Add(client.AddAllAsync<RedisModel.Site>(redisObjectList));
                     TaskList.Add(insertSiteIdsSet(redisObjectList.Select(x => x.Item2).ToList()));
                     var indexs = redisObjectList.Select(x => x.Item2).FirstOrDefault().GetKeySets();
@@ -51,12 +50,11 @@ namespace EquationBuilderTest.RedisServices
                                         int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                         sortedSetEntryList.AddRange(sortedSetSiteIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                     });
-                                    TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
+                                    TaskList.Add(client.Database.SortedSetAddAsync(setName, sortedSetEntryList.ToArray()));
                                 }
                                 break;
                             default:
                                 {
-                                    System.Type type1 = index.Item2.GetType();
                                     if (typeof(DateTime?) == index.Item2)
                                     {
                                         groupdList.ForEach(item =>
@@ -69,7 +67,7 @@ namespace EquationBuilderTest.RedisServices
                                             int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                             sortedSetEntryList.AddRange(sortedSetSiteIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                         });
-                                        TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
+                                        TaskList.Add(client.Database.SortedSetAddAsync(setName, sortedSetEntryList.ToArray()));
                                     }
                                     else
                                     {
@@ -78,7 +76,7 @@ namespace EquationBuilderTest.RedisServices
                                             List<Model.Site> listBySiteId = (item.EntityList as IEnumerable<Model.Site>).ToList();
                                             var sortedSetSiteIds = listBySiteId.Select(cl => cl.SiteId.ToString()).ToList();
                                             string mykeyvalue = item.KeyValue.GetType().GetProperty(index.Item1).GetValue(item.KeyValue, null).ToString();
-                                            toBeInsrtedList.Add(new Tuple<string, List<string>>(string.Format("{0}:{1}", setName, mykeyvalue.ToString()), sortedSetSiteIds));
+                                            toBeInsrtedList.Add(new Tuple<string, List<string>>(string.Format("{0}:{1}", setName, mykeyvalue), sortedSetSiteIds));
                                         });
                                         TaskList.Add(client.AddAllAsync<List<string>>(toBeInsrtedList));
 
@@ -90,7 +88,6 @@ namespace EquationBuilderTest.RedisServices
                     });
                     Task.WaitAll(TaskList.ToArray());
                     returnVal = true;
-                    var loggedDuration = DateTime.Now - time;
                 }
             }
             catch (Exception ex)
@@ -113,7 +110,6 @@ namespace EquationBuilderTest.RedisServices
                     string mainDataSetname = dbset.FirstOrDefault().GetMainSetName();
                     var mapper = config.CreateMapper();
                     redisObjectList.AddRange(dbset.Select(dbObjectItem => new Tuple<string, RedisModel.Intervention>($"{mainDataSetname}:{dbObjectItem.InterventionId}", mapper.Map<Model.Intervention, RedisModel.Intervention>(dbObjectItem))));
-                    DateTime time = DateTime.Now;
                     TaskList.Add(client.AddAllAsync<RedisModel.Intervention>(redisObjectList));
                     TaskList.Add(insertInterventionIdsSet(redisObjectList.Select(x => x.Item2).ToList()));
                     var indexs = redisObjectList.Select(x => x.Item2).FirstOrDefault().GetKeySets();
@@ -138,12 +134,11 @@ namespace EquationBuilderTest.RedisServices
                                         int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                         sortedSetEntryList.AddRange(sortedSetInterventionIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                     });
-                                    TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
+                                    TaskList.Add(client.Database.SortedSetAddAsync(setName, sortedSetEntryList.ToArray()));
                                 }
                                 break;
                             default:
                                 {
-                                    System.Type type1 = index.Item2.GetType();
                                     if (typeof(DateTime?) == index.Item2)
                                     {
                                         groupdList.ForEach(item =>
@@ -156,7 +151,7 @@ namespace EquationBuilderTest.RedisServices
                                             int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                             sortedSetEntryList.AddRange(sortedSetInterventionIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                         });
-                                        TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
+                                        TaskList.Add(client.Database.SortedSetAddAsync(setName, sortedSetEntryList.ToArray()));
                                     }
                                     else
                                     {
@@ -165,7 +160,7 @@ namespace EquationBuilderTest.RedisServices
                                             List<Model.Intervention> listByInterventionId = (item.EntityList as IEnumerable<Model.Intervention>).ToList();
                                             var sortedSetInterventionIds = listByInterventionId.Select(cl => cl.InterventionId.ToString()).ToList();
                                             string mykeyvalue = item.KeyValue.GetType().GetProperty(index.Item1).GetValue(item.KeyValue, null).ToString();
-                                            toBeInsrtedList.Add(new Tuple<string, List<string>>(string.Format("{0}:{1}", setName, mykeyvalue.ToString()), sortedSetInterventionIds));
+                                            toBeInsrtedList.Add(new Tuple<string, List<string>>(string.Format("{0}:{1}", setName, mykeyvalue), sortedSetInterventionIds));
                                         });
                                         TaskList.Add(Task.Run(() => client.AddAllAsync<List<string>>(toBeInsrtedList)));
                                     }
@@ -175,7 +170,6 @@ namespace EquationBuilderTest.RedisServices
                     });
                     Task.WaitAll(TaskList.ToArray());
                     returnVal = true;
-                    var loggedDuration = DateTime.Now - time;
                 }
             }
             catch (Exception ex)
@@ -198,7 +192,6 @@ namespace EquationBuilderTest.RedisServices
                     string mainDataSetname = dbset.FirstOrDefault().GetMainSetName();
                     var mapper = config.CreateMapper();
                     redisObjectList.AddRange(dbset.Select(dbObjectItem => new Tuple<string, RedisModel.Action>($"{mainDataSetname}:{dbObjectItem.ActionId}", mapper.Map<Model.Action, RedisModel.Action>(dbObjectItem))));
-                    DateTime time = DateTime.Now;
                     await client.AddAllAsync<RedisModel.Action>(redisObjectList);
                     await this.insertActionIdsSet(redisObjectList.Select(x => x.Item2).ToList());
                     var indexs = redisObjectList.Select(x => x.Item2).FirstOrDefault().GetKeySets();
@@ -223,12 +216,11 @@ namespace EquationBuilderTest.RedisServices
                                         int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                         sortedSetEntryList.AddRange(sortedSetActionIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                     });
-                                    TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
+                                    TaskList.Add(client.Database.SortedSetAddAsync(setName, sortedSetEntryList.ToArray()));
                                 }
                                 break;
                             default:
                                 {
-                                    System.Type type1 = index.Item2.GetType();
                                     if (typeof(DateTime?) == index.Item2)
                                     {
                                         groupdList.ForEach(item =>
@@ -241,7 +233,7 @@ namespace EquationBuilderTest.RedisServices
                                             int mykeyvalueasUnixTimeStamp = (int)datetimecnv.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
                                             sortedSetEntryList.AddRange(sortedSetActionIds.Select(idx => new SortedSetEntry(idx, mykeyvalueasUnixTimeStamp)).ToList());
                                         });
-                                        TaskList.Add(client.Database.SortedSetAddAsync(string.Format("{0}", setName), sortedSetEntryList.ToArray()));
+                                        TaskList.Add(client.Database.SortedSetAddAsync(setName, sortedSetEntryList.ToArray()));
                                     }
                                     else
                                     {
@@ -250,7 +242,7 @@ namespace EquationBuilderTest.RedisServices
                                             List<Model.Action> listbyActionId = (item.EntityList as IEnumerable<Model.Action>).ToList();
                                             var sortedSetActionIds = listbyActionId.Select(cl => cl.ActionId.ToString()).ToList();
                                             string mykeyvalue = item.KeyValue.GetType().GetProperty(index.Item1).GetValue(item.KeyValue, null).ToString();
-                                            toBeInsrtedList.Add(new Tuple<string, List<string>>(string.Format("{0}:{1}", setName, mykeyvalue.ToString()), sortedSetActionIds));
+                                            toBeInsrtedList.Add(new Tuple<string, List<string>>(string.Format("{0}:{1}", setName, mykeyvalue), sortedSetActionIds));
                                         });
                                         TaskList.Add(client.AddAllAsync<List<string>>(toBeInsrtedList));
                                     }
@@ -260,7 +252,6 @@ namespace EquationBuilderTest.RedisServices
                     });
                     Task.WaitAll(TaskList.ToArray());
                     returnVal = true;
-                    var loggedDuration = DateTime.Now - time;
                 }
             }
             catch (Exception ex)
