@@ -35,9 +35,9 @@ namespace EquationBuilderTest.Solutions.Solution1
                 string siteIds = string.Join(",", _service.GetAvailableUserSites(ReportMainInfoViewModel.UserId).Select(s => s.SiteId).ToArray());
                 string userIds = string.Join(",", _service.GetAllUsersInPoolByUserID(ReportMainInfoViewModel.UserId).ToArray());
 
-                int currentPageRowsCount = 0, pageNumber = 0;
+                int totalRecordCount = 0, pageNumber = 0;
 
-                reportData = GetReportKeys(siteIds, userIds, out currentPageRowsCount, CommandTimeout);
+                reportData = GetReportKeys(siteIds, userIds, out totalRecordCount, CommandTimeout);
                 bool filtered = ReportMainInfoViewModel.Column.Any(s => s.FilterValue != null);//filters need every row's values before paging
                 if (!filtered)
                     reportData = MakePaging(reportData, out pageNumber);
@@ -56,12 +56,12 @@ namespace EquationBuilderTest.Solutions.Solution1
                 if (filtered)
                 {
                     reportData = reportData.Where(s => s.IsValidRow).ToList();
-                    currentPageRowsCount = reportData.Count;
+                    totalRecordCount = reportData.Count;
                     reportData = MakePaging(reportData, out pageNumber);
                 }
 
                 if (ReportMainInfoViewModel.AllowPaging)
-                    pagingModel = CreatePagingModel(currentPageRowsCount, pageNumber, reportData.Count());
+                    pagingModel = CreatePagingModel(totalRecordCount, pageNumber, reportData.Count());
 
 
             }catch(Exception ex)
